@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ClassLibraryGeymir;
-using afsal_vedmal;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]

@@ -27,7 +27,7 @@ namespace afsal_vedmal
             var ds = new DataSet();
             ds.ReadXml(strFilePath);
             //Kota er skipting á strengjum í array eða lista
-            var myndir = strMynd.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
+            var myndir = strMynd.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             int i = 1;//Teljari á myndir
             int j = 1;
             foreach (string staki in myndir)
@@ -165,10 +165,10 @@ namespace afsal_vedmal
         {
             Button btn = (Button)sender;
             string strVef = btn.Tag.ToString();
-            var myndir = strVef.ToString().Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.None);
+            var myndir = strVef.ToString().Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string staki in myndir)
             {
-                // Empty lines, such as from a trailing newline, are also passed to Process.Start.
+                // Empty lines, such as from a trailing newline, are left out by the split.
                 Process.Start(staki);
             }
         }

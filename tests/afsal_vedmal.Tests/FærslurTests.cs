@@ -67,5 +67,32 @@ namespace afsal_vedmal.Tests
                 File.Delete(skrá);
             }
         }
+
+        [Fact]
+        public void Auð_lína_er_engin_mynd_og_ekki_opnuð()
+        {
+            // Mono opens an executable file by running it, so /bin/true stands for a picture that opens.
+            string skrá = cSkráning.sækjaXMLAfrit("prof");
+            string mets = @"<mets xmlns:xlink=""http://www.w3.org/1999/xlink""><fileSec><fileGrp>
+<file ID=""A""><FLocat xlink:href=""/bin/true"" /></file>{0}
+</fileGrp></fileSec><structMap><div><div><fptr FILEID=""A"" />{1}</div></div></structMap></mets>";
+            try
+            {
+                File.WriteAllText(skrá, string.Format(mets, "", ""));
+                using (var myndir = new frmMyndir("prof", "/bin/true\n"))
+                    Assert.Single(finna<SplitContainer>(myndir, "splitContainer1").Panel2.Controls);
+
+                File.WriteAllText(skrá, string.Format(mets, @"<file ID=""B""><FLocat xlink:href=""http://myndir.example/ein.jpg"" /></file>", @"<fptr FILEID=""B"" />"));
+                using (var myndir = new frmMyndir("prof", "/bin/true\n"))
+                {
+                    myndir.Show();
+                    finna<SplitContainer>(myndir, "splitContainer1").Panel1.Controls.Cast<Button>().Single(b => b.Text == "Opna allar vefmyndir").PerformClick();
+                }
+            }
+            finally
+            {
+                File.Delete(skrá);
+            }
+        }
     }
 }

@@ -30,6 +30,8 @@ namespace afsal_vedmal
             var myndir = strMynd.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             int i = 1;//Teljari á myndir
             int j = 1;
+            bool bVefmyndir = false;
+            bool bMappa = false;
             foreach (string staki in myndir)
             {
                 string[] path = staki.Split('/');
@@ -85,8 +87,9 @@ namespace afsal_vedmal
                             // The web-pictures button and the folder button are added only for the
                             // first matched picture, so at most one of each per window, stacked by
                             // j in Panel1.
-                            if (i == 1)
+                            if (i == 1 && !bVefmyndir)
                             {
+                                bVefmyndir = true;
                                 Button btnVefmyndir = new Button();
                                 // Tag holds the whole multi-line strMynd, not just web links, so
                                 // button2_Click opens every listed path.
@@ -109,8 +112,9 @@ namespace afsal_vedmal
 
 
                             FileInfo objFileInfo = new FileInfo(strLocat);
-                            if (i == 1)
+                            if (i == 1 && !bMappa)
                             {
+                                bMappa = true;
                                 Button btnFolder = new Button();
                                 btnFolder.Width = 200;
                                 btnFolder.Tag = objFileInfo.DirectoryName;

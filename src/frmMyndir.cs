@@ -40,7 +40,7 @@ namespace afsal_vedmal
                 string gildi = path[path.Length - 1];
 
                 string leit = string.Format("href like '%{0}%'", síaLike(gildi));
-                var t = ds.Tables["fLocat"].Copy();
+                var t = ds.Tables["FLocat"].Copy();
                 var rows = t.Select(leit);
 
                 int k = 0;
@@ -48,22 +48,22 @@ namespace afsal_vedmal
                 // and leave i unchanged.
                 if (rows.Length == 1)
                 {
-                    string file_id = rows[0]["file_id"].ToString();
+                    string file_id = rows[0]["file_Id"].ToString();
                     //Nota þetta síðan sem leit því í METS,
-                    //þá er fLocat með file_id og vísun í hvar skráin er geymd: href
-                    leit = string.Format("file_id= '{0}'", síaGildi(file_id));
+                    //þá er FLocat með file_Id og vísun í hvar skráin er geymd: href
+                    leit = string.Format("file_Id= '{0}'", síaGildi(file_id));
                     rows = ds.Tables["file"].Select(leit);
 
-                    //Kíkja á töfluna fLocat, þar er vísað í file og file er með file_id sem er einstakt ID
+                    //Kíkja á töfluna FLocat, þar er vísað í file og file er með file_Id sem er einstakt ID
                     string strID = rows[0]["ID"].ToString();
                     leit = string.Format("FILEID='{0}'", síaGildi(strID));
                     rows = ds.Tables["fptr"].Select(leit);
 
-                    string strFileID = rows[0]["div_id"].ToString();
+                    string strFileID = rows[0]["div_Id"].ToString();
 
-                    // The picture's div_id is used to gather every fptr in the same div, so one
+                    // The picture's div_Id is used to gather every fptr in the same div, so one
                     // picture can yield several buttons on one row, k * 150 apart.
-                    leit = string.Format("div_id='{0}'", síaGildi(strFileID));
+                    leit = string.Format("div_Id='{0}'", síaGildi(strFileID));
                     rows = ds.Tables["fptr"].Select(leit);
 
                     foreach (DataRow r in rows)
@@ -71,9 +71,9 @@ namespace afsal_vedmal
                         string strID2 = r["FILEID"].ToString();
                         leit = string.Format("ID= '{0}'", síaGildi(strID2));
                         DataRow[] fileRows = ds.Tables["file"].Select(leit);
-                        string file_id2 = fileRows[0]["file_id"].ToString();
-                        leit = string.Format("file_id= '{0}'", síaGildi(file_id2));
-                        fileRows = ds.Tables["Flocat"].Select(leit);
+                        string file_id2 = fileRows[0]["file_Id"].ToString();
+                        leit = string.Format("file_Id= '{0}'", síaGildi(file_id2));
+                        fileRows = ds.Tables["FLocat"].Select(leit);
                         string strLocat = fileRows[0]["href"].ToString();
 
                         Button btn = new Button();

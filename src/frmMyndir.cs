@@ -59,11 +59,11 @@ namespace afsal_vedmal
                     leit = string.Format("FILEID='{0}'", síaGildi(strID));
                     rows = ds.Tables["fptr"].Select(leit);
 
-                    string strFileID = rows[0]["div_Id"].ToString();
+                    string strDivID = rows[0]["div_Id"].ToString();
 
                     // The picture's div_Id is used to gather every fptr in the same div, so one
                     // picture can yield several buttons on one row, k * 150 apart.
-                    leit = string.Format("div_Id='{0}'", síaGildi(strFileID));
+                    leit = string.Format("div_Id='{0}'", síaGildi(strDivID));
                     rows = ds.Tables["fptr"].Select(leit);
 
                     foreach (DataRow r in rows)

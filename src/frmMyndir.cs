@@ -40,8 +40,7 @@ namespace afsal_vedmal
                 string gildi = path[path.Length - 1];
 
                 string leit = string.Format("href like '%{0}%'", síaLike(gildi));
-                var t = ds.Tables["FLocat"].Copy();
-                var rows = t.Select(leit);
+                var rows = ds.Tables["FLocat"].Select(leit);
 
                 int k = 0;
                 // Only an exact single match is followed; zero or several matches add no buttons
@@ -169,7 +168,7 @@ namespace afsal_vedmal
         {
             Button btn = (Button)sender;
             string strVef = btn.Tag.ToString();
-            var myndir = strVef.ToString().Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
+            var myndir = strVef.Split(new[] { "\r\n", "\r", "\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string staki in myndir)
             {
                 // Empty lines, such as from a trailing newline, are left out by the split.

@@ -14,8 +14,8 @@ namespace afsal_vedmal
 
 
 
-        public new delegate void notandiInnskráðurDelegate();
-        public new event notandiInnskráðurDelegate notandiInnskráður;
+        public delegate void notandiInnskráðurDelegate();
+        public event notandiInnskráðurDelegate notandiInnskráður;
 
 
 

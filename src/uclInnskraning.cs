@@ -90,7 +90,7 @@ namespace afsal_vedmal
         private void m_tboLykilorð_KeyPress(object sender, KeyPressEventArgs e)
         {
             
-            if (e.KeyChar == (char)13)
+            if (e.KeyChar == (char)Keys.Enter)
                 m_btnInnskrá_Click(sender, e);
         }
 

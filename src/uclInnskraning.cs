@@ -76,10 +76,8 @@ namespace afsal_vedmal
         {
             try
             {
-                byte[] encData_byte = new byte[data.Length];
-                encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
-                string encodedData = Convert.ToBase64String(encData_byte);
-                return encodedData;
+                byte[] encData_byte = System.Text.Encoding.UTF8.GetBytes(data);
+                return Convert.ToBase64String(encData_byte);
             }
             catch (Exception ex)
             {

@@ -91,12 +91,12 @@ namespace afsal_vedmal
                                 bVefmyndir = true;
                                 Button btnVefmyndir = new Button();
                                 // Tag holds the whole multi-line strMynd, not just web links, so
-                                // button2_Click opens every listed path.
+                                // btnVefmyndir_Click opens every listed path.
                                 btnVefmyndir.Tag = strMynd;
                                 btnVefmyndir.Text = "Opna allar vefmyndir";
                                 btnVefmyndir.Width = 200;
                                 btnVefmyndir.Top = j * 30;
-                                btnVefmyndir.Click += new System.EventHandler(this.button2_Click);
+                                btnVefmyndir.Click += new System.EventHandler(this.btnVefmyndir_Click);
                                 splitContainer1.Panel1.Controls.Add(btnVefmyndir);
                                 j++;
                             }
@@ -164,7 +164,7 @@ namespace afsal_vedmal
             Button btn = (Button)sender;
             Process.Start(btn.Tag.ToString());
         }
-        private void button2_Click(object sender, EventArgs e)
+        private void btnVefmyndir_Click(object sender, EventArgs e)
         {
             Button btn = (Button)sender;
             string strVef = btn.Tag.ToString();
